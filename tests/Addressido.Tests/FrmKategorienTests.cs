@@ -59,7 +59,7 @@ namespace Addressido.Tests
                 Eingeben(f, "", "btnHinzufuegen");
                 Waehlen(f, "Privat");
                 Eingeben(f, "", "btnUmbenennen");
-                liste = Find<ListBox>(f, "lstKategorien").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                liste = Eintraege(Find<ListBox>(f, "lstKategorien").Items);
                 Eingeben(f, "Familie", "btnHinzufuegen");
                 Waehlen(f, "Privat");
                 Press(Find<Button>(f, "btnLoeschen"));

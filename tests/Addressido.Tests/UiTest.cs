@@ -123,7 +123,7 @@ namespace Addressido.Tests
             get { return ((ToolStripComboBox)Find<ToolStrip>("toolStrip").Items["tsKategorien"]).ComboBox; }
         }
 
-        protected static string[] Eintraege(ComboBox.ObjectCollection items)
+        protected static string[] Eintraege(System.Collections.IEnumerable items)
         {
             return items.Cast<object>().Select(o => o.ToString()).ToArray();
         }
