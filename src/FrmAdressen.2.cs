@@ -1739,7 +1739,15 @@ namespace Addressido
 
         private void linkGWebsite_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start(txtGWebsite.Text);
+            // An empty field gives Process.Start no file name, and it throws; the click then does
+            // nothing.
+            try
+            {
+                System.Diagnostics.Process.Start(txtGWebsite.Text);
+            }
+            catch (System.Exception)
+            {
+            }
         }
 
         private void linkPEmail_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -1749,7 +1757,13 @@ namespace Addressido
 
         private void linkPWebsite_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start(txtPWebsite.Text);
+            try
+            {
+                System.Diagnostics.Process.Start(txtPWebsite.Text);
+            }
+            catch (System.Exception)
+            {
+            }
         }
 
         private void checkGeburtstag_CheckedChanged(object sender, System.EventArgs e)
@@ -2038,6 +2052,7 @@ namespace Addressido
                 else
                 {
                     rows = db.tblAdressen.NewRow();
+                    RecordID = -1;
                 }
             }
 

@@ -1954,6 +1954,7 @@ namespace Addressido
 				else
 				{
 					saveRecord = db.tblAdressen.NewRow();
+					RecordID = -1;
 				}
 			}
 
