@@ -1913,7 +1913,7 @@ namespace Addressido
 			txtANachname.Text = "";
 			txtAVorname.Text = "";
 			txtAFirma.Text = "";
-			dateKontakt.Value = DateTime.Now; ;
+			dateKontakt.Value = DateTime.Now;
 			cmbKontaktart.Text = "";
 			cmbRichtung.Text = "";
 			txtBemerkungen.Text  = "";
@@ -1990,9 +1990,8 @@ namespace Addressido
 			if (checkGeburtstag.Checked)
 			{
 				DateTime saveBirthday;
-				DateTime temp = dateGeburtstag.Value; 
 				// The time part is dropped, so 14.03.1980 15:42 is stored as 14.03.1980 00:00.
-				saveBirthday = new DateTime(temp.Year, dateGeburtstag.Value.Month, dateGeburtstag.Value.Day, 0, 0, 0, 0);
+				saveBirthday = new DateTime(dateGeburtstag.Value.Year, dateGeburtstag.Value.Month, dateGeburtstag.Value.Day, 0, 0, 0, 0);
 				saveRecord["Geburtstag"] = saveBirthday;
 			}
 			else
