@@ -1635,9 +1635,9 @@ namespace Addressido
 
 		private void menuBenutzerfelder_Click(object sender, System.EventArgs e)
 		{
-			FrmBenutzerfelder f = new FrmBenutzerfelder(this);
+			FrmBenutzerfelder benutzerEinstellungen = new FrmBenutzerfelder(this);
 
-			if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			if (benutzerEinstellungen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
 				showBenutzerfelder();
 			}
@@ -1645,9 +1645,9 @@ namespace Addressido
 
 		private void menuInfo_Click(object sender, System.EventArgs e)
 		{
-			FrmInfo f = new FrmInfo();
+			FrmInfo info = new FrmInfo();
 
-			f.ShowDialog();
+			info.ShowDialog();
 		}
 
         private void picPALogo_Click(object sender, System.EventArgs e)
@@ -1659,15 +1659,15 @@ namespace Addressido
         {
             // Categories are Kategorie objects whose ID holds a special value. An ID of -2 marks
             // the entry that opens the category editor instead of filtering.
-            Kategorie k = (Kategorie)cmbKategorien.SelectedItem;
+            Kategorie item = (Kategorie)cmbKategorien.SelectedItem;
 
             // The editor entry is never stored in iCategory, so the current filter stays in place
             // while the dialog is open and after it closes.
-            if (k.ID == -2)
+            if (item.ID == -2)
             {
-                FrmKategorien f = new FrmKategorien(this);
+                FrmKategorien kategorien = new FrmKategorien(this);
 
-                if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (kategorien.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // The lists are reloaded in this order: both category combos first, then the
                     // address list, so that every list sees the edited categories.
@@ -1680,13 +1680,13 @@ namespace Addressido
             {
                 // iCategory is always updated, even when refresh is false. This is how
                 // setCategories and btnSuchen_Click change the filter without reloading the list.
-                int tmp = iCategory;
+                int oldCategory = iCategory;
 
-                iCategory = k.ID;
+                iCategory = item.ID;
 
                 // The list reloads only when the category really changed and the change came from
                 // the user. Programmatic changes set refresh to false to skip this.
-                if (tmp != iCategory && refresh)
+                if (oldCategory != iCategory && refresh)
                 {
                     setRecords();
                     newAddress();
@@ -1696,11 +1696,11 @@ namespace Addressido
 
         private void lstDaten_DoubleClick(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.ListViewItem s = lstDaten.FocusedItem;
+            System.Windows.Forms.ListViewItem selItem = lstDaten.FocusedItem;
 
             // records is parallel to lstDaten's items: item i was built from records[i]. Anything
             // that reorders or filters the ListView without rebuilding records breaks this lookup.
-            RecordID = (int)records[s.Index]["ID"];
+            RecordID = (int)records[selItem.Index]["ID"];
 
             getAddress(RecordID);
 
@@ -1709,15 +1709,15 @@ namespace Addressido
 
         private void cmbKategorie_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            Kategorie k = (Kategorie)cmbKategorie.SelectedItem;
+            Kategorie item = (Kategorie)cmbKategorie.SelectedItem;
 
             // This uses the same -2 editor entry as the filter combo. After the dialog,
             // setAddressCategories reselects fCategory, so the address keeps its category.
-            if (k.ID == -2)
+            if (item.ID == -2)
             {
-                FrmKategorien f = new FrmKategorien(this);
+                FrmKategorien kategorien = new FrmKategorien(this);
 
-                if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (kategorien.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     setCategories();
                     setAddressCategories();
@@ -1728,7 +1728,7 @@ namespace Addressido
             {
                 // fCategory only takes effect on the next saveAddress. The stored row does not
                 // change until then.
-                fCategory = k.ID;
+                fCategory = item.ID;
             }
         }
 
@@ -1836,16 +1836,16 @@ namespace Addressido
 
         private void lstKontakte_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.ListViewItem s = lstKontakte.FocusedItem;
+            System.Windows.Forms.ListViewItem selItem = lstKontakte.FocusedItem;
 
             // contacts is parallel to lstKontakte's items, in the "Datum ASC" order built by
             // setContacts.
-            KontaktID = (int)contacts[s.Index]["ID"];
+            KontaktID = (int)contacts[selItem.Index]["ID"];
 
-            this.dateKontakt.Value = (System.DateTime)contacts[s.Index]["Datum"];
-            this.cmbKontaktart.Text = (string)contacts[s.Index]["Kontaktart"];
-            this.cmbRichtung.Text = (string)contacts[s.Index]["Richtung"];
-            this.txtBemerkungen.Text = (string)contacts[s.Index]["Bemerkungen"];
+            this.dateKontakt.Value = (System.DateTime)contacts[selItem.Index]["Datum"];
+            this.cmbKontaktart.Text = (string)contacts[selItem.Index]["Kontaktart"];
+            this.cmbRichtung.Text = (string)contacts[selItem.Index]["Richtung"];
+            this.txtBemerkungen.Text = (string)contacts[selItem.Index]["Bemerkungen"];
 
             btnKontaktLoeschen.Enabled = true;
         }
@@ -1860,17 +1860,17 @@ namespace Addressido
                 // means the selected one is being edited.
                 if (KontaktID == -1)
                 {
-                    System.Data.DataRow rows;
+                    System.Data.DataRow newRecord;
 
-                    rows = db.tblKontakte.NewRow();
+                    newRecord = db.tblKontakte.NewRow();
 
-                    rows["AdressID"] = RecordID;
-                    rows["Datum"] = this.dateKontakt.Value;
-                    rows["Kontaktart"] = this.cmbKontaktart.Text;
-                    rows["Richtung"] = this.cmbRichtung.Text;
-                    rows["Bemerkungen"] = this.txtBemerkungen.Text;
+                    newRecord["AdressID"] = RecordID;
+                    newRecord["Datum"] = this.dateKontakt.Value;
+                    newRecord["Kontaktart"] = this.cmbKontaktart.Text;
+                    newRecord["Richtung"] = this.cmbRichtung.Text;
+                    newRecord["Bemerkungen"] = this.txtBemerkungen.Text;
 
-                    db.tblKontakte.Rows.Add(rows);
+                    db.tblKontakte.Rows.Add(newRecord);
                     db.tblKontakte.AcceptChanges();
                     db.saveDB();
 
@@ -1946,9 +1946,9 @@ namespace Addressido
 
         private void btnSuchen_Click(object sender, System.EventArgs e)
         {
-            FrmSuchen f = new FrmSuchen(this);
+            FrmSuchen suchen = new FrmSuchen(this);
 
-            if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (suchen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 // Index 0 is selected without reloading. The handler still sets iCategory to that
                 // first entry's ID, then the search results replace the list.
@@ -2031,56 +2031,56 @@ namespace Addressido
 
         private void saveAddress()
         {
-            System.Data.DataRow rows;
+            System.Data.DataRow saveRecord;
 
             // A RecordID of -1 creates a new row. A RecordID whose row is gone also falls back to
             // a new row.
             if (RecordID == -1)
             {
-                rows = db.tblAdressen.NewRow();
+                saveRecord = db.tblAdressen.NewRow();
             }
             else
             {
-                System.Data.DataRow[] row;
+                System.Data.DataRow[] temp;
 
-                row = db.tblAdressen.Select("ID=" + System.Convert.ToString(RecordID));
+                temp = db.tblAdressen.Select("ID=" + System.Convert.ToString(RecordID));
 
-                if (row.Length == 1)
+                if (temp.Length == 1)
                 {
-                    rows = row[0];
+                    saveRecord = temp[0];
                 }
                 else
                 {
-                    rows = db.tblAdressen.NewRow();
+                    saveRecord = db.tblAdressen.NewRow();
                     RecordID = -1;
                 }
             }
 
-            rows["KategorieID"] = fCategory;
-            rows["Nachname"] = this.txtNachname.Text;
-            rows["Vorname"] = this.txtVorname.Text;
-            rows["Firma"] = this.txtFirma.Text;
-            rows["Titel"] = this.txtTitel.Text;
-            rows["P_Strasse"] = this.txtPStrasse.Text;
-            rows["P_PLZ"] = this.txtPPLZ.Text;
-            rows["P_Ort"] = this.txtPOrt.Text;
-            rows["P_Bundesland"] = this.txtPBundesland.Text;
-            rows["P_Land"] = this.txtPLand.Text;
-            rows["P_Telefon"] = this.txtPTelefon.Text;
-            rows["P_Telefax"] = this.txtPTelefax.Text;
-            rows["P_Handy"] = this.txtPHandy.Text;
-            rows["P_Email"] = this.txtPEmail.Text;
-            rows["P_Website"] = this.txtPWebsite.Text;
-            rows["G_Strasse"] = this.txtGStrasse.Text;
-            rows["G_PLZ"] = this.txtGPLZ.Text;
-            rows["G_Ort"] = this.txtGOrt.Text;
-            rows["G_Bundesland"] = this.txtGBundesland.Text;
-            rows["G_Land"] = this.txtGLand.Text;
-            rows["G_Telefon"] = this.txtGTelefon.Text;
-            rows["G_Telefax"] = this.txtGTelefax.Text;
-            rows["G_Handy"] = this.txtGHandy.Text;
-            rows["G_Email"] = this.txtGEmail.Text;
-            rows["G_Website"] = this.txtGWebsite.Text;
+            saveRecord["KategorieID"] = fCategory;
+            saveRecord["Nachname"] = this.txtNachname.Text;
+            saveRecord["Vorname"] = this.txtVorname.Text;
+            saveRecord["Firma"] = this.txtFirma.Text;
+            saveRecord["Titel"] = this.txtTitel.Text;
+            saveRecord["P_Strasse"] = this.txtPStrasse.Text;
+            saveRecord["P_PLZ"] = this.txtPPLZ.Text;
+            saveRecord["P_Ort"] = this.txtPOrt.Text;
+            saveRecord["P_Bundesland"] = this.txtPBundesland.Text;
+            saveRecord["P_Land"] = this.txtPLand.Text;
+            saveRecord["P_Telefon"] = this.txtPTelefon.Text;
+            saveRecord["P_Telefax"] = this.txtPTelefax.Text;
+            saveRecord["P_Handy"] = this.txtPHandy.Text;
+            saveRecord["P_Email"] = this.txtPEmail.Text;
+            saveRecord["P_Website"] = this.txtPWebsite.Text;
+            saveRecord["G_Strasse"] = this.txtGStrasse.Text;
+            saveRecord["G_PLZ"] = this.txtGPLZ.Text;
+            saveRecord["G_Ort"] = this.txtGOrt.Text;
+            saveRecord["G_Bundesland"] = this.txtGBundesland.Text;
+            saveRecord["G_Land"] = this.txtGLand.Text;
+            saveRecord["G_Telefon"] = this.txtGTelefon.Text;
+            saveRecord["G_Telefax"] = this.txtGTelefax.Text;
+            saveRecord["G_Handy"] = this.txtGHandy.Text;
+            saveRecord["G_Email"] = this.txtGEmail.Text;
+            saveRecord["G_Website"] = this.txtGWebsite.Text;
             
             if (checkGeburtstag.Checked)
             {
@@ -2089,20 +2089,20 @@ namespace Addressido
                 System.DateTime dat = new System.DateTime(dateGeburtstag.Value.Year, dateGeburtstag.Value.Month,
                     dateGeburtstag.Value.Day, 0, 0, 0, 0);
 
-                rows["Geburtstag"] = dat;
+                saveRecord["Geburtstag"] = dat;
             }
             else
-                rows["Geburtstag"] = System.DBNull.Value;
+                saveRecord["Geburtstag"] = System.DBNull.Value;
 
-            rows["Notiz"] = this.txtNotiz.Text;
-            rows["Benutzerfeld1"] = this.txtBenutzerfeld1.Text;
-            rows["Benutzerfeld2"] = this.txtBenutzerfeld2.Text;
-            rows["Benutzerfeld3"] = this.txtBenutzerfeld3.Text;
+            saveRecord["Notiz"] = this.txtNotiz.Text;
+            saveRecord["Benutzerfeld1"] = this.txtBenutzerfeld1.Text;
+            saveRecord["Benutzerfeld2"] = this.txtBenutzerfeld2.Text;
+            saveRecord["Benutzerfeld3"] = this.txtBenutzerfeld3.Text;
 
             // Only a freshly created row is added. An existing row was edited in place through the
             // Select result.
             if (RecordID == -1)
-                db.tblAdressen.Rows.Add(rows);
+                db.tblAdressen.Rows.Add(saveRecord);
 
             db.tblAdressen.AcceptChanges();
             db.saveDB();
@@ -2209,7 +2209,7 @@ namespace Addressido
 
         private void setCategories()
         {
-            Kategorie[] k;
+            Kategorie[] temp;
             // If iCategory is not among the entries, the first entry is selected. Through the
             // change handler, that also makes it the active filter.
             int index = 0;
@@ -2217,14 +2217,14 @@ namespace Addressido
             // This combo is built with all three flags true, while the address combo passes false
             // first. The two lists can therefore differ in their leading entries, so indexes are
             // not shared between them.
-            k = db.getCategories(true, true, true);
+            temp = db.getCategories(true, true, true);
             cmbKategorien.Items.Clear();
 
-            for (int i = 0; i < k.Length; i++)
+            for (int i = 0; i < temp.Length; i++)
             {
-                cmbKategorien.Items.Add(k[i]);
+                cmbKategorien.Items.Add(temp[i]);
 
-                if (k[i].ID == iCategory)
+                if (temp[i].ID == iCategory)
                     index = i;
             }
 
@@ -2237,17 +2237,17 @@ namespace Addressido
 
         private void setAddressCategories()
         {
-            Kategorie[] k;
+            Kategorie[] temp;
             int index = -1;
 
-            k = db.getCategories(false, true, true);
+            temp = db.getCategories(false, true, true);
             this.cmbKategorie.Items.Clear();
 
-            for (int i = 0; i < k.Length; i++)
+            for (int i = 0; i < temp.Length; i++)
             {
-                this.cmbKategorie.Items.Add(k[i]);
+                this.cmbKategorie.Items.Add(temp[i]);
 
-                if (k[i].ID == fCategory)
+                if (temp[i].ID == fCategory)
                     index = i;
             }
 
@@ -2261,8 +2261,8 @@ namespace Addressido
 
         private void setRecords()
         {
-            System.Windows.Forms.ListViewItem l;
-            string[] b = new string[5];
+            System.Windows.Forms.ListViewItem item;
+            string[] range = new string[5];
 
             // iCategory of -1 shows all addresses. The filter "KategorieID>-1" admits any
             // non-negative category.
@@ -2281,17 +2281,17 @@ namespace Addressido
             lstDaten.BeginUpdate();
             for (int i = 0; i < records.Length; i++)
             {
-                b[0] = (string)records[i]["Nachname"];
-                b[1] = (string)records[i]["Vorname"];
-                b[2] = (string)records[i]["Firma"];
-                b[3] = (string)records[i]["G_Telefon"];
-                b[4] = (string)records[i]["P_Telefon"];
+                range[0] = (string)records[i]["Nachname"];
+                range[1] = (string)records[i]["Vorname"];
+                range[2] = (string)records[i]["Firma"];
+                range[3] = (string)records[i]["G_Telefon"];
+                range[4] = (string)records[i]["P_Telefon"];
 
-                // ListViewItem copies the strings out of b, so the single array can be reused on
+                // ListViewItem copies the strings out of range, so the single array can be reused on
                 // each pass.
-                l = new System.Windows.Forms.ListViewItem(b);
+                item = new System.Windows.Forms.ListViewItem(range);
 
-                lstDaten.Items.Add(l);
+                lstDaten.Items.Add(item);
             }
             lstDaten.EndUpdate();
 
@@ -2328,8 +2328,8 @@ namespace Addressido
 
         private void setFilterRecords()
         {
-            System.Windows.Forms.ListViewItem l;
-            string[] b = new string[5];
+            System.Windows.Forms.ListViewItem item;
+            string[] range = new string[5];
 
             // Search always spans all categories. Each non-empty criterion is added with AND as a
             // substring match.
@@ -2351,15 +2351,15 @@ namespace Addressido
             lstDaten.BeginUpdate();
             for (int i = 0; i < records.Length; i++)
             {
-                b[0] = (string)records[i]["Nachname"];
-                b[1] = (string)records[i]["Vorname"];
-                b[2] = (string)records[i]["Firma"];
-                b[3] = (string)records[i]["G_Telefon"];
-                b[4] = (string)records[i]["P_Telefon"];
+                range[0] = (string)records[i]["Nachname"];
+                range[1] = (string)records[i]["Vorname"];
+                range[2] = (string)records[i]["Firma"];
+                range[3] = (string)records[i]["G_Telefon"];
+                range[4] = (string)records[i]["P_Telefon"];
 
-                l = new System.Windows.Forms.ListViewItem(b);
+                item = new System.Windows.Forms.ListViewItem(range);
 
-                lstDaten.Items.Add(l);
+                lstDaten.Items.Add(item);
             }
             lstDaten.EndUpdate();
 
@@ -2371,7 +2371,7 @@ namespace Addressido
 
         private void setContacts(int RecID)
         {
-            string[] b = new string[4];
+            string[] range = new string[4];
             DateTime dat;
 
             // Activities are sorted by date, and this order defines the contacts index used by
@@ -2385,13 +2385,13 @@ namespace Addressido
                 dat = (DateTime)contacts[i]["Datum"];
 
                 // The format matches the picker's custom format.
-                b[0] = dat.ToString("MM/dd/yyyy");
-                b[1] = (string)contacts[i]["Kontaktart"];
-                b[2] = (string)contacts[i]["Bemerkungen"];
-                b[3] = (string)contacts[i]["Richtung"];
+                range[0] = dat.ToString("MM/dd/yyyy");
+                range[1] = (string)contacts[i]["Kontaktart"];
+                range[2] = (string)contacts[i]["Bemerkungen"];
+                range[3] = (string)contacts[i]["Richtung"];
                 
-                System.Windows.Forms.ListViewItem l = new System.Windows.Forms.ListViewItem(b);
-                lstKontakte.Items.Add(l);
+                System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem(range);
+                lstKontakte.Items.Add(item);
             }
             lstKontakte.EndUpdate();
         }
